@@ -244,7 +244,9 @@ namespace ComaxSetup {
       noviceSpeed.Checked = false;
       if (myMainForm.demoMode == false) {
         // Checking this fires speedChange, which sets the speed to 12 and rewrites the timing
-        // fields assigned above.
+        // fields assigned above. It is cleared first so that it fires even when general was
+        // already selected.
+        generalSpeed.Checked = false;
         generalSpeed.Checked = true;
       }
       extraSpeed.Checked = false;
