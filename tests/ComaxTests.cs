@@ -59,8 +59,7 @@ namespace Comax.Tests {
     private const string DefaultTexts = "12 100 300 100 300 100 700 15 800 800 Left Right None";
 
     private static string ShownSetup (Form form) {
-      return Texts (form, "morseSpeed", "dotLengthms", "dashlengthms", "intraCharDelay", "interCharDelay", "repeatDelay", "interWordDelay",
-        "tolerance", "dotFrequency", "dashFrequency", "dotButton", "dashButton", "lockButton");
+      return Texts (form, SpeedAndTimings) + " " + Texts (form, "tolerance", "dotFrequency", "dashFrequency", "dotButton", "dashButton", "lockButton");
     }
 
     // Every value differs from the defaults.
