@@ -58,7 +58,10 @@ namespace ComaxSetup {
 
     private void btnApply_Click (object sender, EventArgs e) {
 
-      SaveComaxSetup (true);
+      // A save that failed has been reported, and Apply stays enabled for another try.
+      if (SaveComaxSetup (true) == false) {
+        return;
+      }
       // Wait a moment for save operation above to complete fully before
       // read of new file in LoadComaxSetupFile ().
       System.Threading.Thread.Sleep (20);
@@ -101,7 +104,10 @@ namespace ComaxSetup {
 
     private void btnExit_Click (object sender, EventArgs e) {
 
-      SaveComaxSetup (false);
+      // A save that failed has been reported, and the dialog stays open so no edit is lost.
+      if (SaveComaxSetup (false) == false) {
+        return;
+      }
       // Wait a moment for save operation above to complete fully before
       // read of new file in LoadComaxSetupFile ().
       System.Threading.Thread.Sleep (20);
@@ -271,15 +277,18 @@ namespace ComaxSetup {
       lockButton.Text = "None";
       dotLabel.Text = "dot";
       dashLabel.Text = "dash";
-      dashLabel.Enabled = true;
-      dashButton.Enabled = true;
-      pauseQ.Enabled = clickQ.Checked;
-      pauseQTM.Enabled = clickQ.Checked;
+      dashLabel.Enabled = !myMainForm.demoMode;
+      dashButton.Enabled = !myMainForm.demoMode;
+      pauseQ.Enabled = (!myMainForm.demoMode && clickQ.Checked);
+      pauseQTM.Enabled = (!myMainForm.demoMode && clickQ.Checked);
 
       // Demo mode always runs at a custom 10 wpm. This block comes after the class buttons are set
       // so its choice is the one that stands.
       if (myMainForm.demoMode == true) {
         morseSpeed.Text = "10";
+        // The timing fields assigned above are for 5 wpm, and no change event rewrites them when
+        // the speed was 10 already.
+        morseSpeed_TextChanged (morseSpeed, EventArgs.Empty);
         generalSpeed.Checked = false;
         customSpeed.Checked = true;
       }
@@ -391,9 +400,9 @@ namespace ComaxSetup {
 
     // =======================================================================
     
-    public void SaveComaxSetup (bool noticeFlag) {
+    public bool SaveComaxSetup (bool noticeFlag) {
 
-      bool FileSavedOk = false;
+      bool FileSavedOk = true;
       XMLContainer data = Createdata ();
 
       // Create the setup folder if needed
@@ -403,20 +412,22 @@ namespace ComaxSetup {
         }
       } catch (Exception err) {
         MessageBox.Show ("Unable to create setup directory!" + Environment.NewLine + Environment.NewLine + err.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-        // This flag is set after an error has already been reported, so the save step below is
-        // skipped.
-        FileSavedOk = true;
+        // This flag is cleared after an error has already been reported, so the save step below
+        // is skipped.
+        FileSavedOk = false;
       }
 
       // Save the setup file
-      if (FileSavedOk == false) {
+      if (FileSavedOk == true) {
         try {
           ObjectXMLSerializer<XMLContainer>.Save (data, xml_filename);
         } catch (Exception err) {
           MessageBox.Show ("Unable to save setup file!" + Environment.NewLine + Environment.NewLine + err.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-          FileSavedOk = true;
+          FileSavedOk = false;
         }
       }
+
+      return FileSavedOk;
 
     } // end SaveComaxSetup
 

@@ -32,6 +32,30 @@ namespace Comax.Tests {
       return form;
     }
 
+    // A file where the setup folder belongs makes every save fail.
+    private static void BlockSaving (MainForm main) {
+      Directory.CreateDirectory (Path.GetDirectoryName (main.xml_path));
+      File.WriteAllText (main.xml_path, "");
+    }
+
+    // Clicks the button and closes the error box that the click opens; tells whether one was shown.
+    private static bool ClickPastErrorBox (Form form, string button) {
+      bool shown = false;
+      EventHandler idle = (sender, e) => {
+        foreach (Form box in Application.OpenForms) {
+          if (box.Modal) {
+            shown = true;
+            box.Close ();
+            break;
+          }
+        }
+      };
+      Application.Idle += idle;
+      ((Button)Find (form, button)).PerformClick ();
+      Application.Idle -= idle;
+      return shown;
+    }
+
     private static Control Find (Form form, string name) {
       return form.Controls.Find (name, true)[0];
     }
@@ -190,6 +214,10 @@ namespace Comax.Tests {
       MainForm main = NewMain ();
       SetupForm form = Open (main);
       Set (form, "extraSpeed", true);
+      BlockSaving (main);
+      Assert.True (ClickPastErrorBox (form, "btnApply"));
+      Assert.True (Find (form, "btnApply").Enabled);
+      File.Delete (main.xml_path);
       ((Button)Find (form, "btnApply")).PerformClick ();
       Assert.False (Find (form, "btnApply").Enabled);
       Assert.Equal ("20", ObjectXMLSerializer<XMLContainer>.Load (main.xml_filename).MorseSpeed);
@@ -204,6 +232,10 @@ namespace Comax.Tests {
       SetupForm form = Open (main);
       Set (form, "customSpeed", true);
       ((NumericUpDown)Find (form, "morseSpeed")).Value = 30;
+      BlockSaving (main);
+      Assert.True (ClickPastErrorBox (form, "btnExit"));
+      Assert.False (form.IsDisposed);
+      File.Delete (main.xml_path);
       ((Button)Find (form, "btnExit")).PerformClick ();
       Assert.True (form.IsDisposed);
       Assert.Equal ("30", main.comaxSetup.MorseSpeed);
@@ -238,6 +270,8 @@ namespace Comax.Tests {
       main.demoMode = true;
       SetupForm form = Open (main);
       Assert.True (On (form, "customSpeed"));
+      Assert.Equal ("10 120 360 120 360 120 840", Texts (form, SpeedAndTimings));
+      ((Button)Find (form, "btnRestoreDefault")).PerformClick ();
       Assert.Equal ("10 120 360 120 360 120 840", Texts (form, SpeedAndTimings));
       string[] locked = { "morseSpeed", "noviceSpeed", "dotLengthms", "interWordDelay", "dotFrequency", "dashFrequency", "dotButton", "lockButton", "soundOff", "autoSpaceWord", "clickQ", "pauseQ" };
       Assert.All (locked, name => Assert.False (Find (form, name).Enabled));
