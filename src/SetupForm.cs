@@ -157,8 +157,8 @@ namespace ComaxSetup {
     // -----------------------------------------------------------------------
 
     private void keyerChangeHelper () {
-      bool one_dot_button_enabled = !myMainForm.demoMode && onePaddleButton.Checked;
-      bool two_two_button_enabled = !myMainForm.demoMode && twoPaddleButton.Checked;
+      bool one_button_enabled = !myMainForm.demoMode && onePaddleButton.Checked;
+      bool two_button_enabled = !myMainForm.demoMode && twoPaddleButton.Checked;
 
       // Demo mode locks these controls, and nothing in this method re-enables them.
       if (myMainForm.demoMode) {
@@ -181,25 +181,25 @@ namespace ComaxSetup {
         dotFrequencyLabel.Enabled = false;
       }
 
-      keyingMode.Enabled = two_two_button_enabled;
-      dashButton.Enabled = two_two_button_enabled;
-      dashLabel.Enabled = two_two_button_enabled;
+      keyingMode.Enabled = two_button_enabled;
+      dashButton.Enabled = two_button_enabled;
+      dashLabel.Enabled = two_button_enabled;
       // With a single paddle one button does all keying, so the labels say "key" rather than
       // "dot".
-      dotLabel.Text = (two_two_button_enabled == true) ? "dot" : "key";
-      clickQGroup.Enabled = two_two_button_enabled;
-      autoSpaceChar.Enabled = two_two_button_enabled;
-      dashFrequency.Enabled = two_two_button_enabled;
-      dashFrequencyLabel.Enabled = two_two_button_enabled;
-      dotFrequencyLabel.Text = (two_two_button_enabled == true) ? "dot frequency (Hz)" : "key frequency (Hz)";
-      repeatDelay.Enabled = two_two_button_enabled;
-      repeatDelayLabel.Enabled = two_two_button_enabled;
-      tolerance.Enabled = one_dot_button_enabled;
-      toleranceLabel.Enabled = one_dot_button_enabled;
+      dotLabel.Text = (two_button_enabled == true) ? "dot" : "key";
+      clickQGroup.Enabled = two_button_enabled;
+      autoSpaceChar.Enabled = two_button_enabled;
+      dashFrequency.Enabled = two_button_enabled;
+      dashFrequencyLabel.Enabled = two_button_enabled;
+      dotFrequencyLabel.Text = (two_button_enabled == true) ? "dot frequency (Hz)" : "key frequency (Hz)";
+      repeatDelay.Enabled = two_button_enabled;
+      repeatDelayLabel.Enabled = two_button_enabled;
+      tolerance.Enabled = one_button_enabled;
+      toleranceLabel.Enabled = one_button_enabled;
 
       // In two-button mode dot and dash must use different mouse buttons. If they match, they are
       // reset to Left and Right.
-      if ((two_two_button_enabled) && (dotButton.Text == dashButton.Text)) {
+      if ((two_button_enabled) && (dotButton.Text == dashButton.Text)) {
         dotButton.Text = "Left";
         dashButton.Text = "Right";
       }
