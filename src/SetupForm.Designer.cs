@@ -19,7 +19,7 @@ namespace ComaxSetup {
       this.btnRestoreDefault = new System.Windows.Forms.Button ();
       this.soundOff = new System.Windows.Forms.CheckBox ();
       this.basicAdvancedTabControl = new System.Windows.Forms.TabControl ();
-      this.advancedTabPage = new System.Windows.Forms.TabPage ();
+      this.basicTabPage = new System.Windows.Forms.TabPage ();
       this.autoSpaceWord = new System.Windows.Forms.CheckBox ();
       this.buttonSelection = new System.Windows.Forms.GroupBox ();
       this.lockButton = new System.Windows.Forms.ComboBox ();
@@ -40,7 +40,7 @@ namespace ComaxSetup {
       this.morseSpeed = new System.Windows.Forms.NumericUpDown ();
       this.generalSpeed = new System.Windows.Forms.RadioButton ();
       this.noviceSpeed = new System.Windows.Forms.RadioButton ();
-      this.basicTabPage = new System.Windows.Forms.TabPage ();
+      this.advancedTabPage = new System.Windows.Forms.TabPage ();
       this.clickQGroup = new System.Windows.Forms.GroupBox ();
       this.label1 = new System.Windows.Forms.Label ();
       this.pauseQTM = new System.Windows.Forms.Label ();
@@ -69,12 +69,12 @@ namespace ComaxSetup {
       this.btnApply = new System.Windows.Forms.Button ();
       this.KeyerGroupBox.SuspendLayout ();
       this.basicAdvancedTabControl.SuspendLayout ();
-      this.advancedTabPage.SuspendLayout ();
+      this.basicTabPage.SuspendLayout ();
       this.buttonSelection.SuspendLayout ();
       this.keyingMode.SuspendLayout ();
       this.LicensedSpeed.SuspendLayout ();
       ((System.ComponentModel.ISupportInitialize)(this.morseSpeed)).BeginInit ();
-      this.basicTabPage.SuspendLayout ();
+      this.advancedTabPage.SuspendLayout ();
       this.clickQGroup.SuspendLayout ();
       this.SuspendLayout ();
       // 
@@ -153,29 +153,29 @@ namespace ComaxSetup {
       // 
       // basicAdvancedTabControl
       // 
-      this.basicAdvancedTabControl.Controls.Add (this.advancedTabPage);
       this.basicAdvancedTabControl.Controls.Add (this.basicTabPage);
+      this.basicAdvancedTabControl.Controls.Add (this.advancedTabPage);
       this.basicAdvancedTabControl.Location = new System.Drawing.Point (12, 2);
       this.basicAdvancedTabControl.Name = "basicAdvancedTabControl";
       this.basicAdvancedTabControl.SelectedIndex = 0;
       this.basicAdvancedTabControl.Size = new System.Drawing.Size (333, 390);
       this.basicAdvancedTabControl.TabIndex = 13;
       // 
-      // advancedTabPage
+      // basicTabPage
       // 
-      this.advancedTabPage.Controls.Add (this.autoSpaceWord);
-      this.advancedTabPage.Controls.Add (this.buttonSelection);
-      this.advancedTabPage.Controls.Add (this.keyingMode);
-      this.advancedTabPage.Controls.Add (this.soundOff);
-      this.advancedTabPage.Controls.Add (this.KeyerGroupBox);
-      this.advancedTabPage.Controls.Add (this.LicensedSpeed);
-      this.advancedTabPage.Location = new System.Drawing.Point (4, 22);
-      this.advancedTabPage.Name = "advancedTabPage";
-      this.advancedTabPage.Padding = new System.Windows.Forms.Padding (3);
-      this.advancedTabPage.Size = new System.Drawing.Size (325, 364);
-      this.advancedTabPage.TabIndex = 0;
-      this.advancedTabPage.Text = "Basic";
-      this.advancedTabPage.UseVisualStyleBackColor = true;
+      this.basicTabPage.Controls.Add (this.autoSpaceWord);
+      this.basicTabPage.Controls.Add (this.buttonSelection);
+      this.basicTabPage.Controls.Add (this.keyingMode);
+      this.basicTabPage.Controls.Add (this.soundOff);
+      this.basicTabPage.Controls.Add (this.KeyerGroupBox);
+      this.basicTabPage.Controls.Add (this.LicensedSpeed);
+      this.basicTabPage.Location = new System.Drawing.Point (4, 22);
+      this.basicTabPage.Name = "basicTabPage";
+      this.basicTabPage.Padding = new System.Windows.Forms.Padding (3);
+      this.basicTabPage.Size = new System.Drawing.Size (325, 364);
+      this.basicTabPage.TabIndex = 0;
+      this.basicTabPage.Text = "Basic";
+      this.basicTabPage.UseVisualStyleBackColor = true;
       // 
       // autoSpaceWord
       // 
@@ -452,35 +452,35 @@ namespace ComaxSetup {
       this.noviceSpeed.UseVisualStyleBackColor = true;
       this.noviceSpeed.CheckedChanged += new System.EventHandler (this.speedChange);
       // 
-      // basicTabPage
+      // advancedTabPage
       // 
-      this.basicTabPage.Controls.Add (this.clickQGroup);
-      this.basicTabPage.Controls.Add (this.autoSpaceChar);
-      this.basicTabPage.Controls.Add (this.dashFrequencyLabel);
-      this.basicTabPage.Controls.Add (this.dotFrequencyLabel);
-      this.basicTabPage.Controls.Add (this.dashFrequency);
-      this.basicTabPage.Controls.Add (this.dotFrequency);
-      this.basicTabPage.Controls.Add (this.interWordDelay);
-      this.basicTabPage.Controls.Add (this.interWordDelayLabel);
-      this.basicTabPage.Controls.Add (this.toleranceLabel);
-      this.basicTabPage.Controls.Add (this.tolerance);
-      this.basicTabPage.Controls.Add (this.repeatDelay);
-      this.basicTabPage.Controls.Add (this.interCharDelay);
-      this.basicTabPage.Controls.Add (this.intraCharDelay);
-      this.basicTabPage.Controls.Add (this.dashlengthms);
-      this.basicTabPage.Controls.Add (this.dotLengthms);
-      this.basicTabPage.Controls.Add (this.repeatDelayLabel);
-      this.basicTabPage.Controls.Add (this.interCharDelayLabel);
-      this.basicTabPage.Controls.Add (this.intraCharDelayLabel);
-      this.basicTabPage.Controls.Add (this.dashlengthmsLabel);
-      this.basicTabPage.Controls.Add (this.dotLengthmsLabel);
-      this.basicTabPage.Location = new System.Drawing.Point (4, 22);
-      this.basicTabPage.Name = "basicTabPage";
-      this.basicTabPage.Padding = new System.Windows.Forms.Padding (3);
-      this.basicTabPage.Size = new System.Drawing.Size (325, 364);
-      this.basicTabPage.TabIndex = 1;
-      this.basicTabPage.Text = "Advanced";
-      this.basicTabPage.UseVisualStyleBackColor = true;
+      this.advancedTabPage.Controls.Add (this.clickQGroup);
+      this.advancedTabPage.Controls.Add (this.autoSpaceChar);
+      this.advancedTabPage.Controls.Add (this.dashFrequencyLabel);
+      this.advancedTabPage.Controls.Add (this.dotFrequencyLabel);
+      this.advancedTabPage.Controls.Add (this.dashFrequency);
+      this.advancedTabPage.Controls.Add (this.dotFrequency);
+      this.advancedTabPage.Controls.Add (this.interWordDelay);
+      this.advancedTabPage.Controls.Add (this.interWordDelayLabel);
+      this.advancedTabPage.Controls.Add (this.toleranceLabel);
+      this.advancedTabPage.Controls.Add (this.tolerance);
+      this.advancedTabPage.Controls.Add (this.repeatDelay);
+      this.advancedTabPage.Controls.Add (this.interCharDelay);
+      this.advancedTabPage.Controls.Add (this.intraCharDelay);
+      this.advancedTabPage.Controls.Add (this.dashlengthms);
+      this.advancedTabPage.Controls.Add (this.dotLengthms);
+      this.advancedTabPage.Controls.Add (this.repeatDelayLabel);
+      this.advancedTabPage.Controls.Add (this.interCharDelayLabel);
+      this.advancedTabPage.Controls.Add (this.intraCharDelayLabel);
+      this.advancedTabPage.Controls.Add (this.dashlengthmsLabel);
+      this.advancedTabPage.Controls.Add (this.dotLengthmsLabel);
+      this.advancedTabPage.Location = new System.Drawing.Point (4, 22);
+      this.advancedTabPage.Name = "advancedTabPage";
+      this.advancedTabPage.Padding = new System.Windows.Forms.Padding (3);
+      this.advancedTabPage.Size = new System.Drawing.Size (325, 364);
+      this.advancedTabPage.TabIndex = 1;
+      this.advancedTabPage.Text = "Advanced";
+      this.advancedTabPage.UseVisualStyleBackColor = true;
       // 
       // clickQGroup
       // 
@@ -765,8 +765,8 @@ namespace ComaxSetup {
       this.KeyerGroupBox.ResumeLayout (false);
       this.KeyerGroupBox.PerformLayout ();
       this.basicAdvancedTabControl.ResumeLayout (false);
-      this.advancedTabPage.ResumeLayout (false);
-      this.advancedTabPage.PerformLayout ();
+      this.basicTabPage.ResumeLayout (false);
+      this.basicTabPage.PerformLayout ();
       this.buttonSelection.ResumeLayout (false);
       this.buttonSelection.PerformLayout ();
       this.keyingMode.ResumeLayout (false);
@@ -774,8 +774,8 @@ namespace ComaxSetup {
       this.LicensedSpeed.ResumeLayout (false);
       this.LicensedSpeed.PerformLayout ();
       ((System.ComponentModel.ISupportInitialize)(this.morseSpeed)).EndInit ();
-      this.basicTabPage.ResumeLayout (false);
-      this.basicTabPage.PerformLayout ();
+      this.advancedTabPage.ResumeLayout (false);
+      this.advancedTabPage.PerformLayout ();
       this.clickQGroup.ResumeLayout (false);
       this.clickQGroup.PerformLayout ();
       this.ResumeLayout (false);
@@ -788,8 +788,8 @@ namespace ComaxSetup {
     private System.Windows.Forms.Button btnRestoreDefault;
     private System.Windows.Forms.CheckBox soundOff;
     private System.Windows.Forms.TabControl basicAdvancedTabControl;
-    private System.Windows.Forms.TabPage advancedTabPage;
     private System.Windows.Forms.TabPage basicTabPage;
+    private System.Windows.Forms.TabPage advancedTabPage;
     private System.Windows.Forms.Label intraCharDelayLabel;
     private System.Windows.Forms.Label dashlengthmsLabel;
     private System.Windows.Forms.Label dotLengthmsLabel;
