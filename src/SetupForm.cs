@@ -216,7 +216,7 @@ namespace ComaxSetup {
       // whole multiple of it. At 5 wpm this gives dot 240, dash 720, gaps 240/720 and word gap
       // 1680; at 12 wpm the dot is 100, and at 20 wpm it is 60. morseSpeed is limited to 5..70, so
       // the divisor is never zero, and 70 wpm gives a dot of 17.
-      decimal decDotLength = decimal.Floor ((decimal)1200 / morseSpeed.Value);
+      decimal decDotLength = decimal.Floor (1200 / morseSpeed.Value);
       dotLengthms.Text = (decDotLength * 1).ToString ();
       dashlengthms.Text = (decDotLength * 3).ToString ();
       intraCharDelay.Text = (decDotLength * 1).ToString ();
